@@ -110,23 +110,23 @@ namespace MaxxAudioNotification
             }
 
             notificationType = NotificationType.VQM;
-            // Only Good offers Yes/No buttons. Any other style leaves the text empty, so the
-            // method returns false below.
+            // Only Continue_To_Be_Notified offers Yes/No buttons. A style outside these three leaves
+            // the text empty, so the method returns false below.
             switch (vqmOverlayStyle)
             {
-                case MaxxAudioPro.VoiceQualityMonitor_OverlayStyle.VQM_OverlayStyle_Bad:
+                case MaxxAudioPro.VoiceQualityMonitor_OverlayStyle.VQM_OverlayStyle_ComeClose:
                     {
                         notificationText = ResourceDictionaryHelper.GetResource("VoiceQualityMonitor_Notification_1");
                     }
                     break;
 
-                case MaxxAudioPro.VoiceQualityMonitor_OverlayStyle.VQM_OverlayStyle_Good:
+                case MaxxAudioPro.VoiceQualityMonitor_OverlayStyle.VQM_OverlayStyle_Continue_To_Be_Notified:
                     {
                         notificationText = ResourceDictionaryHelper.GetResource("VoiceQualityMonitor_Notification_2");
                         isSupportYesNoButton = true;
                     }
                     break;
-                case MaxxAudioPro.VoiceQualityMonitor_OverlayStyle.VQM_OverlayStyle_Excellent:
+                case MaxxAudioPro.VoiceQualityMonitor_OverlayStyle.VQM_OverlayStyle_Turned_Off_For_Current_Call:
                     {
                         notificationText = ResourceDictionaryHelper.GetResource("VoiceQualityMonitor_Notification_3");
                     }
