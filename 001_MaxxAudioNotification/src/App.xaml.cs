@@ -63,6 +63,7 @@ namespace MaxxAudioNotification
             catch(Exception ex)
             {
                 Trace.WriteLine(ex.Message ?? "");
+                Current.Shutdown();
             }
         }
 

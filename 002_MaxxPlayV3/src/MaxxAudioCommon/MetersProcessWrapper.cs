@@ -6,7 +6,7 @@ namespace MaxxAudioCommon
     internal class MetersProcessWrapper
     {
         /// <summary>
-        /// Static but reassigned in every constructor, so a new wrapper discards meters registered
+        /// Assigned only by the first constructor, so a new wrapper keeps the meters registered
         /// through any earlier instance.
         /// </summary>
         private static Dictionary<object, MetersProcess> _metersProcess;
@@ -17,7 +17,7 @@ namespace MaxxAudioCommon
 
         public MetersProcessWrapper()
         {
-            _metersProcess = new Dictionary<object, MetersProcess>();
+            _metersProcess ??= new Dictionary<object, MetersProcess>();
         }
 
         /// <summary>
