@@ -31,7 +31,7 @@ namespace MaxxAudioNotification
 
                 // args[1] must name an APIValueType member. Enum.TryParse also accepts a numeric
                 // string.
-                if (!Enum.TryParse(args[1].ToString(), out MaxxAudioPro.APIValueType apiValueType))
+                if (!Enum.TryParse(args[1], out MaxxAudioPro.APIValueType apiValueType))
                 {
                     Trace.WriteLine("App_Startup TryParse apiValueType failed");
                     Current.Shutdown();
@@ -90,8 +90,7 @@ namespace MaxxAudioNotification
 
         private bool HandleActivationForVQM(string callbackValue, ref NotificationType notificationType, ref string notificationText, ref bool isSupportYesNoButton) 
         {
-            var vqmOverlayStyle = (MaxxAudioPro.VoiceQualityMonitor_OverlayStyle)(-1);
-            if (!Enum.TryParse(callbackValue.ToString(), out vqmOverlayStyle))
+            if (!Enum.TryParse(callbackValue, out MaxxAudioPro.VoiceQualityMonitor_OverlayStyle vqmOverlayStyle))
             {
                 Trace.WriteLine("HandleActivationByAPIValueType TryParse vqmOverlayStyle failed");
                 return false;
@@ -192,8 +191,8 @@ namespace MaxxAudioNotification
         /// </summary>
         private Process? GetExistingNotificationWindowProcess()
         {
-            Process curProc = System.Diagnostics.Process.GetCurrentProcess();
-            foreach (Process process in System.Diagnostics.Process.GetProcessesByName(curProc.ProcessName))
+            Process curProc = Process.GetCurrentProcess();
+            foreach (Process process in Process.GetProcessesByName(curProc.ProcessName))
             {
                 if (false == process.Id.Equals(curProc.Id))
                 {

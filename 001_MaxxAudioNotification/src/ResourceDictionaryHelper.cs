@@ -119,7 +119,7 @@ namespace MaxxAudioNotification
             var resource = Application.Current.FindResource(key);
             // Turns a literal backslash-n in the resource text into a line break. For example,
             // "A\nB" typed in XAML shows as two lines.
-            return null != resource ? resource.ToString().ToString().Replace("\\n", "\n") : "";
+            return null != resource ? resource.ToString().Replace("\\n", "\n") : "";
         }
     }
 }

@@ -8,7 +8,7 @@ namespace MaxxAudioNotification
     internal class WavesConnectionHelper
     {
         private const string ControllerName = "MaxxAudioClientEx";
-        public static MaxxAudioAPOShellFactory.Controller.IController? WavesController { get; set; }
+        public static IController? WavesController { get; set; }
         public static bool IsRPCInitialized { get; private set; }
         
         /// <summary>
