@@ -32,9 +32,9 @@ namespace MaxxAudioNotification
         private DispatcherTimer _stopWatchCheckerTimer = new DispatcherTimer();
         private Stopwatch _uiLifeTimeStopwatch = new Stopwatch();
         /// <summary>
-        /// The starting countdown used by ContentRendered. It equals the default timeout.
+        /// The starting countdown used by ContentRendered.
         /// </summary>
-        private int _closeUITimeoutInMilliSeconds = 5 * 1000;
+        private int _closeUITimeoutInMilliSeconds = OverlayWindowDefaultTimeoutInMilliSeconds;
 
 
         public NotificationWindow(NotificationType notificationType, string notificationText, bool supportYesNoButton)
@@ -155,10 +155,9 @@ namespace MaxxAudioNotification
             {
                 const int defaultDpi = 96;
                 const int MaxDPISupport = 174; //175%
-                int windowDpi = 0;
 
                 //Hack to get DPI without PresentationCore dependency: SystemParameters.Dpi
-                windowDpi = (int)typeof(SystemParameters).GetProperty(
+                int windowDpi = (int)typeof(SystemParameters).GetProperty(
                     "Dpi", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null, null);
                 windowDpi = windowDpi < defaultDpi ? defaultDpi : windowDpi > MaxDPISupport ? MaxDPISupport : windowDpi;
                 designScaleInResolutionRatio = windowDpi * 1.0 / defaultDpi;
