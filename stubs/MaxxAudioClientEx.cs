@@ -45,7 +45,7 @@ namespace MaxxAudioAPOShellFactory.Controller
         public bool Preset_GetOutputName(StringBuilder buffer, uint nBufferSize, uint nOutputMode) => false;
         public bool Preset_GetCount(ref uint nOutputModeCount, ref uint nSoundModeCount) => false;
         public bool VendorSpecific(uint nVendor, uint nCommand, IntPtr pData, uint nDataSize) => false;
-        public bool SetChunk(uint nParameter, nint pBuffer, ulong nSize) => false;
+        public bool SetChunk(uint nParameter, IntPtr pBuffer, ulong nSize) => false;
         public bool GetChunk(uint nParameter, IntPtr pBuffer, ref ulong nSize) => false;
         public bool Preset_SetTypeEx(int nOutputMode, int nSoundMode, uint nTypesEnable, uint nTypesDisable) => false;
         public bool Preset_GetType(int nOutputMode, int nSoundMode, ref uint nType) => false;

@@ -11,7 +11,7 @@ namespace MaxxAudioAPOShellFactory.Controller
     public interface IController
     {
         event ChangeNotificationCallback ValueChangeCallback;
-        public event MeterNotificationCallback MeterChangeCallback;
+        event MeterNotificationCallback MeterChangeCallback;
 
         bool Initialize(string strConnection = "", int nFlags = 0, string strPath = "");
         bool Uninitialize();
@@ -34,7 +34,7 @@ namespace MaxxAudioAPOShellFactory.Controller
         bool GetParameter(uint nParameter, out double pdValue);
         bool SetParameter(uint nParameter, double pdValue);
         bool VendorSpecific(uint nVendor, uint nCommand, IntPtr pData, uint nDataSize);
-        bool SetChunk(uint nParameter, nint pBuffer, ulong nSize);
+        bool SetChunk(uint nParameter, IntPtr pBuffer, ulong nSize);
         /// <summary>
         /// nSize is passed in as the buffer size and comes back holding the size that was read.
         /// </summary>
